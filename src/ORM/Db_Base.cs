@@ -1,0 +1,6 @@
+namespace Brivivia.CSPAdapter.ORM
+{
+    public class Db_Base
+    {
+    }
+}
