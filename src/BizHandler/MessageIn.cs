@@ -8,7 +8,7 @@ namespace Brivivia.CSPAdapter.BizHandler
     /// MessageIn表示公共输入域类
     /// </summary>
 
-    public class MessageIn
+    public class MessageIn : BaseGroup
     {
         /// <summary>
         /// 公共输入域

@@ -7,7 +7,7 @@ namespace Brivivia.CSPAdapter.BizHandler
     /// <summary>
     /// 报文出参对象
     /// </summary>
-    public class MessageOUT
+    public class MessageOUT : BaseGroup
     {       
         /// <summary>
         /// 请求结果信息

@@ -1,5 +1,8 @@
+using System;
+
 namespace Brivivia.CSPAdapter.ORM
 {
+    [Serializable]
     public class Db_Base
     {
     }

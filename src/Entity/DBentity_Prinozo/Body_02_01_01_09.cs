@@ -11,6 +11,6 @@ namespace Brivivia.CSPAdapter.Entity.DBentity_Prinozo
         /// Without this attribute, the serializer would look for &lt;result&gt;.
         /// </summary>
         [XmlElement(ElementName = "Result")]
-        public Result result { get; set; }
+        public TINGZHENXX result { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 /*
- * Wraps one Result for XmlSerializer.
+ * Wraps one TINGZHENXX for XmlSerializer.
  */
 using System.Xml.Serialization;
 
@@ -11,6 +11,6 @@ namespace Brivivia.CSPAdapter.Entity.DBentity_Prinozo
         /// XML names are case-sensitive, so &lt;result&gt; would not bind.
         /// </summary>
         [XmlElement(ElementName = "Result")]
-        public Result result { get; set; }
+        public TINGZHENXX result { get; set; }
     }
 }

@@ -6,6 +6,7 @@
  */
 using TALMERO.DALTEVIA.SelfServiceWeb.Entity;
 using System.Collections.Generic;
+using Brivivia.CSPAdapter.BizMenZhen.DBEntity;
 
 namespace Brivivia.CSPAdapter.Entity.WcfEntity
 {
@@ -16,12 +17,12 @@ namespace Brivivia.CSPAdapter.Entity.WcfEntity
         {
             ZHIFUMX = new List<ZHIFUXX>();
             // FEIYONGMXTS is a separate int that nothing keeps in step with this list. For
-            // example, three MENZHENFYXX rows need the count set to 3 by hand, or the two
+            // example, three Db_BingRenZFXX rows need the count set to 3 by hand, or the two
             // disagree.
-            FEIYONGMX = new List<MENZHENFYXX>();
+            FEIYONGMX = new List<Db_BingRenZFXX>();
             // A caller that later assigns null to any of these lists loses the guarantee that they
             // are never null.
-            JIBINGMX = new List<JIBINGXX>();
+            JIBINGMX = new List<Db_BingRenJBXX>();
         }
         /// <summary>
         /// 就诊卡类型
@@ -91,7 +92,7 @@ namespace Brivivia.CSPAdapter.Entity.WcfEntity
         /// <summary>
         /// 疾病明细
         /// </summary>
-        public List<JIBINGXX> JIBINGMX { get; set; }
+        public List<Db_BingRenJBXX> JIBINGMX { get; set; }
 
         /// <summary>
         /// 费用明细条数
@@ -101,7 +102,7 @@ namespace Brivivia.CSPAdapter.Entity.WcfEntity
         /// <summary>
         /// 费用明细
         /// </summary>
-        public List<MENZHENFYXX> FEIYONGMX { get; set; }
+        public List<Db_BingRenZFXX> FEIYONGMX { get; set; }
 
         /// <summary>
         /// HIS病人信息
