@@ -11,10 +11,8 @@ namespace Brivivia.CSPAdapter.ORM
     public class Db_ZFBDZ : Db_Base
     {
         /// <summary>
-        /// 序号
+        /// 收费方式
         /// </summary>
-        [Key]
-        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public Nullable<int> SFFS { get; set; }
 
         /// <summary>
@@ -30,6 +28,8 @@ namespace Brivivia.CSPAdapter.ORM
         /// <summary>
         /// 财务流水号
         /// </summary>
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public string CWLSH { get; set; }
 
         /// <summary>

@@ -80,18 +80,21 @@ namespace Brivivia.CSPAdapter.Tests
         }
 
         [Fact]
-        public void ReconciliationViewReadsBackByKey()
+        public void ReconciliationViewKeepsEveryPaymentOfOneMethod()
         {
-            Insert("INSERT INTO VIEW_ZFBDZ_LZ (SFFS, ZFB_DDH, SRJE, SFRQ) VALUES ($no, $order, $amount, $day)",
-                ("$no", 7), ("$order", "2026121822001"), ("$amount", 36.8m), ("$day", new DateTime(2026, 12, 18, 10, 5, 0)));
+            var day = new DateTime(2026, 12, 18, 10, 5, 0);
+            const string sql = "INSERT INTO VIEW_ZFBDZ_LZ (SFFS, CWLSH, ZFB_DDH, SRJE, SFRQ) VALUES (13, $serial, $order, $amount, $day)";
+            Insert(sql, ("$serial", "CW001"), ("$order", "2026121822001"), ("$amount", 36.8m), ("$day", day));
+            Insert(sql, ("$serial", "CW002"), ("$order", "2026121822002"), ("$amount", 12m), ("$day", day));
 
             using (var context = new HisContext(connection))
             {
-                var row = context.ZFBDZ.Find(7);
+                var orders = context.ZFBDZ.Where(r => r.SFFS == 13).OrderBy(r => r.CWLSH).ToList().Select(r => r.ZFB_DDH);
+                var row = context.ZFBDZ.Find("CW001");
 
-                Assert.Equal("2026121822001", row.ZFB_DDH);
+                Assert.Equal(new[] { "2026121822001", "2026121822002" }, orders);
                 Assert.Equal(36.8m, row.SRJE);
-                Assert.Equal(new DateTime(2026, 12, 18, 10, 5, 0), row.SFRQ);
+                Assert.Equal(day, row.SFRQ);
                 Assert.Null(row.TUIFEIBZ);
                 Assert.Null(row.YIBAOJE);
             }
