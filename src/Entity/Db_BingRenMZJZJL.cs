@@ -1,5 +1,3 @@
-using Brivivia.CSPAdapter.BizMenZhen.DBEntity;
-using Brivivia.CSPAdapter.DBEntity;
 using System;
 
 namespace Brivivia.CSPAdapter.Entity

@@ -6,8 +6,6 @@
  * string, and money and ratios decimal. An unset instance therefore reads 0 for every number and
  * null for every name.
  */
-using Brivivia.CSPAdapter.ORM;
-
 namespace Brivivia.CSPAdapter.Entity
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using Brivivia.CSPAdapter.ORM;
-
 namespace Brivivia.CSPAdapter.ORM
 {
     [global::System.Runtime.Serialization.DataContractAttribute()]

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Brivivia.CSPAdapter.ORM
 {

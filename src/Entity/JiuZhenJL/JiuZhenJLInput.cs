@@ -6,7 +6,6 @@
  * readers parse them themselves.
  */
 using System.Collections.Generic;
-using System.Xml.Serialization;
 
 namespace Brivivia.CSPAdapter.Entity.JiuZhenJL
 {

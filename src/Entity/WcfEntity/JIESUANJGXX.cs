@@ -1,8 +1,6 @@
 /*
  * Holds one result entry as five strings, with no logic.
  */
-using TALMERO.DALTEVIA.SelfServiceWeb.Entity;
-
 namespace Brivivia.CSPAdapter.Entity.WcfEntity
 {
     /// <summary>
