@@ -75,7 +75,7 @@ namespace Brivivia.CSPAdapter.ORM
         
     }
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class Db_YiBaoGHMX_RC : Brivivia.CSPAdapter.ORM.Db_Base
+    public class Db_YiBaoGHMX_RC : Db_Base
     {
 
         /// <summary>

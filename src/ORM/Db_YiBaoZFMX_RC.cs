@@ -1,7 +1,7 @@
 namespace Brivivia.CSPAdapter.ORM
 {
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class Db_YiBaoZFMX_RC : Brivivia.CSPAdapter.ORM.Db_Base
+    public class Db_YiBaoZFMX_RC : Db_Base
     {
 
         /// <summary>
